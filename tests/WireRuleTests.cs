@@ -13,18 +13,21 @@ public class WireRuleTests
         Assert.Equal(new byte[] { 0x08, 0x00 }, Write(new envelope()));
 
         var quit = new quit_game { match_id = 5, reason = quit_game.quit_reason_enum.requested };
-        Assert.Equal(new byte[] { 0x08, 0x05 }, Write(quit));
-        Assert.Equal(quit_game.quit_reason_enum.requested, Read<quit_game>(Write(quit)).reason);
+        var quitBytes = Write(quit);
+        Assert.Equal(new byte[] { 0x08, 0x05 }, quitBytes);
+        Assert.Equal(quit_game.quit_reason_enum.requested, Read<quit_game>(quitBytes).reason);
 
         var update = new user_info_update { type = user_info_update.type_enum.xp, delta_amount = 1, final_amount = 2, origin = user_info_update.origin_enum.purchase, product_id = 0 };
-        Assert.Equal(new byte[] { 0x08, 0x02, 0x10, 0x01, 0x18, 0x02 }, Write(update));
-        var readUpdate = Read<user_info_update>(Write(update));
+        var updateBytes = Write(update);
+        Assert.Equal(new byte[] { 0x08, 0x02, 0x10, 0x01, 0x18, 0x02 }, updateBytes);
+        var readUpdate = Read<user_info_update>(updateBytes);
         Assert.Equal(user_info_update.origin_enum.purchase, readUpdate.origin);
         Assert.Equal(0, readUpdate.product_id);
 
         var request = new req { type = req.type_enum.ping, stat_data = "none" };
-        Assert.Equal(new byte[] { 0x08, 0x0b }, Write(request));
-        Assert.Equal("none", Read<req>(Write(request)).stat_data);
+        var requestBytes = Write(request);
+        Assert.Equal(new byte[] { 0x08, 0x0b }, requestBytes);
+        Assert.Equal("none", Read<req>(requestBytes).stat_data);
     }
 
     [Fact]
