@@ -1,6 +1,6 @@
 /*
- * Protobuf-net message contracts that req, envelope, move, game_ended, update_user_stats,
- * user_info_update and player_passed refer to. None declares fields of its own: whatever fields a
+ * Protobuf-net message contracts that req, move, game_ended, update_user_stats, user_info_update
+ * and player_passed refer to. None declares fields of its own: whatever fields a
  * peer sends are kept in the extension object and written out again unchanged. Like the other
  * classes, each routes .NET ISerializable through protobuf-net.
  */
