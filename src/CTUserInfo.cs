@@ -6,7 +6,6 @@
  * routes .NET ISerializable through protobuf-net, so both paths carry the same wire bytes.
  */
 using System;
-using System.Reflection.Emit;
 using ProtoBuf;
 using System.ComponentModel;
 
