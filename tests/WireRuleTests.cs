@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using golf;
 using Xunit;
-using static JobTests;
+using static MessageRoundTripTests;
 
-// The wire rules the jobs rest on: what is written, how large, and what a bad read does.
+// The wire rules the round trips rest on: what is written, how large, and what a bad read does.
 public class WireRuleTests
 {
     [Fact]

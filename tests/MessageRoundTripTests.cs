@@ -3,8 +3,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using golf;
 using Xunit;
 
-// One test for each job the message library offers a caller, each written to bytes and read back.
-public class JobTests
+// One test for each part of the protocol a caller uses, each message written to bytes and read back.
+public class MessageRoundTripTests
 {
     internal static byte[] Write<T>(T message)
     {
